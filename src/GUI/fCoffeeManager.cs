@@ -108,6 +108,7 @@ namespace CoffeeManager.GUI
             // A background thread cannot keep the process alive after the main form closes.
             Thread ajaxThread = new Thread(() => ajaxLoading());
             ajaxThread.IsBackground = true;
+            ajaxThread.Start();
         }
         private void mnsPrinter_Click(object sender, EventArgs e)
         {
@@ -512,9 +513,9 @@ namespace CoffeeManager.GUI
         {
             try
             {
-                cmbCategory.DataSource = CategoryModel.getAll();
                 cmbCategory.DisplayMember = "name";
                 cmbCategory.ValueMember = "id";
+                cmbCategory.DataSource = CategoryModel.getAll();
                 cmbCategory.SelectedIndex = 0;
             }
             catch (Exception ex) { MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error); }
