@@ -900,9 +900,6 @@ namespace CoffeeManager.GUI
             int width3 = (int)(g.MeasureString(footer, InvSubTitleFont).Width);
             int x2 = leftMargin + (InvoiceWidth - width3) / 2;
             g.DrawString(footer, InvSubTitleFont, BlackBrush, x2, CurrentY);
-
-            //dispose
-            g.Dispose();
         }
 
         void SetInvoiceHead_A4(Graphics g)
@@ -1034,9 +1031,6 @@ namespace CoffeeManager.GUI
             int width3 = (int)(g.MeasureString(footer, InvSubTitleFont).Width);
             int x2 = leftMargin + (InvoiceWidth - width3) / 2;
             g.DrawString(footer, InvSubTitleFont, BlackBrush, x2, CurrentY);
-
-            //dispose
-            g.Dispose();
         }
 
         //Display Invoice
@@ -1055,6 +1049,9 @@ namespace CoffeeManager.GUI
         {
             try
             {
+                // Mono's preview leaves its preview controller on the document, so a print after a
+                // preview would only render to memory.
+                prnDocument.PrintController = new StandardPrintController();
                 prnDocument.Print();
             }
             catch (Exception ex) { MessageBox.Show(ex.ToString()); }
