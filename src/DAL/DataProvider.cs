@@ -1,5 +1,4 @@
 using MySqlConnector;
-using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -7,8 +6,8 @@ using System.Text.RegularExpressions;
 namespace CoffeeManager.DAL
 {
     /// <summary>
-    /// Runs one SQL statement against the database named by the "CoffeeManager" connection
-    /// string. The values are bound in order to the @names the query text holds.
+    /// Runs one SQL statement against the database of Functions.CONNECTION_STRING. The values are
+    /// bound in order to the @names the query text holds.
     /// </summary>
     public class DataProvider
     {
@@ -25,7 +24,7 @@ namespace CoffeeManager.DAL
 
         static MySqlConnection Open()
         {
-            MySqlConnection connection = new MySqlConnection(ConfigurationManager.ConnectionStrings[Functions.CONNECTION].ConnectionString);
+            MySqlConnection connection = new MySqlConnection(Functions.CONNECTION_STRING);
             connection.Open();
             return connection;
         }

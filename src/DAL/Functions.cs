@@ -13,6 +13,8 @@ namespace CoffeeManager.DAL
     {
         public const string CONNECTION = "CoffeeManager";
 
+        public static string CONNECTION_STRING = ConfigurationManager.ConnectionStrings[CONNECTION].ConnectionString;
+
         public static string PAPER = ConfigurationManager.AppSettings["PAPER"];
         public static string PRINT_PREVIEW = ConfigurationManager.AppSettings["PRINT_PREVIEW"];
         public static string PRINT_NOW = ConfigurationManager.AppSettings["PRINT_NOW"];
@@ -22,7 +24,7 @@ namespace CoffeeManager.DAL
 
         /// <summary>
         /// Writes one appSettings value, or the connection string when key is CONNECTION, to the
-        /// .config file this program reads, and reloads that section.
+        /// .config file this program reads at start.
         /// </summary>
         public static void SaveSetting(string key, string value)
         {
@@ -33,7 +35,6 @@ namespace CoffeeManager.DAL
             else
                 config.AppSettings.Settings[key].Value = value;
             config.Save(ConfigurationSaveMode.Modified);
-            ConfigurationManager.RefreshSection(key == CONNECTION ? "connectionStrings" : "appSettings");
         }
 
         /// <summary>The first IPv4 address of this machine, or an empty text when it has none.</summary>

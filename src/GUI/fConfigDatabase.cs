@@ -1,15 +1,14 @@
 using CoffeeManager.DAL;
 using MySqlConnector;
 using System;
-using System.Configuration;
 using System.Windows.Forms;
 
 namespace CoffeeManager.GUI
 {
-    /// <summary>Edits the server, database, user and password of the connection string in the .config file.</summary>
+    /// <summary>Edits the server, database, user and password of the connection string, kept in the .config file.</summary>
     public partial class fConfigDatabase : Form
     {
-        MySqlConnectionStringBuilder builder = new MySqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings[Functions.CONNECTION].ConnectionString);
+        MySqlConnectionStringBuilder builder = new MySqlConnectionStringBuilder(Functions.CONNECTION_STRING);
 
         public fConfigDatabase()
         {
@@ -26,7 +25,8 @@ namespace CoffeeManager.GUI
             builder.Database = txtDatabase.Text.Trim();
             builder.UserID = txtUser.Text.Trim();
             builder.Password = txtPassword.Text;
-            Functions.SaveSetting(Functions.CONNECTION, builder.ConnectionString);
+            Functions.CONNECTION_STRING = builder.ConnectionString;
+            Functions.SaveSetting(Functions.CONNECTION, Functions.CONNECTION_STRING);
             Close();
         }
     }
