@@ -53,11 +53,13 @@ namespace CoffeeManager.Tests
 
         /// <summary>
         /// Runs action on the UI thread. Each modal window it opens goes in turn to the next
-        /// answer, or is cancelled when none is left. Returns the windows' texts in that order.
+        /// answer, or is cancelled when none is left; an answer that throws closes its window and
+        /// the exception is thrown here. Returns the windows' texts in that order.
         /// </summary>
         public List<string> Run(Action action, params Action<Form>[] answers)
         {
             List<string> texts = new List<string>();
+            Exception error = null;
             Ui(() =>
             {
                 HashSet<Form> seen = new HashSet<Form>();
@@ -71,13 +73,19 @@ namespace CoffeeManager.Tests
                         FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         texts.Add(message != null ? (string)message.GetValue(form) : form.Text);
                         Action<Form> answer = texts.Count <= answers.Length ? answers[texts.Count - 1] : Reply(DialogResult.Cancel);
-                        form.BeginInvoke((Action)(() => answer(form)));
+                        form.BeginInvoke((Action)(() =>
+                        {
+                            try { answer(form); }
+                            catch (Exception ex) { error = error ?? ex; form.Close(); }
+                        }));
                     }
                 };
                 timer.Start();
                 try { action(); }
                 finally { timer.Dispose(); }
             });
+            if (error != null)
+                throw error;
             return texts;
         }
 
@@ -99,6 +107,13 @@ namespace CoffeeManager.Tests
         }
 
         public static void Click(Control form, string name) { Get<Button>(form, name).PerformClick(); }
+
+        /// <summary>Makes the row whose first cell shows key the current row of the form's dgvList.</summary>
+        public static void Select(Control form, object key)
+        {
+            DataGridView grid = Get<DataGridView>(form, "dgvList");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(row => row.Cells[0].Value.ToString() == key.ToString()).Cells[0];
+        }
 
         /// <summary>A menu item of the main window; menu items are not controls, so it is read by its field name.</summary>
         public ToolStripMenuItem MenuItem(string name)
@@ -139,21 +154,29 @@ namespace CoffeeManager.Tests
             return DataProvider.ExecuteScalar(query, parameters);
         }
 
+        static Configuration ConfigFile()
+        {
+            return ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
+        }
+
+        /// <summary>An appSettings value as the .config file now holds it, read as a restart would.</summary>
+        public static string Saved(string key) { return ConfigFile().AppSettings.Settings[key].Value; }
+
+        public static string SavedConnection() { return ConfigFile().ConnectionStrings.ConnectionStrings[Functions.CONNECTION].ConnectionString; }
+
         /// <summary>Runs action, then puts the test's .config file and the settings read from it back.</summary>
         public static void KeepConfig(Action action)
         {
             string file = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
             string saved = File.ReadAllText(file);
+            FieldInfo[] settings = typeof(Functions).GetFields().Where(field => !field.IsLiteral).ToArray();
+            object[] values = settings.Select(field => field.GetValue(null)).ToArray();
             try { action(); }
             finally
             {
                 File.WriteAllText(file, saved);
-                ConfigurationManager.RefreshSection("appSettings");
-                ConfigurationManager.RefreshSection("connectionStrings");
-                Functions.PAPER = "BILL";
-                Functions.PRINT_PREVIEW = Functions.PRINT_NOW = Functions.PRINT_SETTING = "NO";
-                Functions.BUTTON_WIDTH = 100;
-                Functions.BUTTON_HEIGHT = 80;
+                for (int i = 0; i < settings.Length; i++)
+                    settings[i].SetValue(null, values[i]);
             }
         }
     }
