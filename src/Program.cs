@@ -19,8 +19,11 @@ namespace CoffeeManager
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-            if (new fLogin().ShowDialog() != DialogResult.OK)
-                return;
+            using (fLogin login = new fLogin())
+            {
+                if (login.ShowDialog() != DialogResult.OK)
+                    return;
+            }
 
             Application.Run(new fCoffeeManager());
 

@@ -140,7 +140,10 @@ namespace CoffeeManager.GUI
             // without asking again.
             if (SessionLog.CHECK_ADMIN == true)
             {
-                new fAccountManager().ShowDialog();
+                // Dialogs that show message boxes are disposed here: under Mono, finalizing such a
+                // dialog together with its message box lays the dialog out on the finalizer thread
+                // and ends the process.
+                using (Form form = new fAccountManager()) form.ShowDialog();
 
                 SessionLog.CHECK_ADMIN = false;
             }
@@ -153,7 +156,7 @@ namespace CoffeeManager.GUI
 
             if (SessionLog.CHECK_ADMIN == true)
             {
-                new fTableManager().ShowDialog();
+                using (Form form = new fTableManager()) form.ShowDialog();
                 LoadTable();
 
                 SessionLog.CHECK_ADMIN = false;
@@ -167,7 +170,7 @@ namespace CoffeeManager.GUI
 
             if (SessionLog.CHECK_ADMIN == true)
             {
-                new fCategoryManager().ShowDialog();
+                using (Form form = new fCategoryManager()) form.ShowDialog();
                 LoadCategory();
 
                 SessionLog.CHECK_ADMIN = false;
@@ -185,7 +188,7 @@ namespace CoffeeManager.GUI
                 // leaves it false once the handler ends.
                 SessionLog.CHECK_ADMIN = false;
 
-                new fFoodManager().ShowDialog();
+                using (Form form = new fFoodManager()) form.ShowDialog();
                 LoadFoodByCategory();
             }
             else
@@ -193,7 +196,7 @@ namespace CoffeeManager.GUI
         }
         private void mnsChangePassword_Click(object sender, EventArgs e)
         {
-            new fChangePassword().ShowDialog();
+            using (Form form = new fChangePassword()) form.ShowDialog();
         }
 
         private void cmbCategory_SelectedIndexChanged(object sender, EventArgs e)
