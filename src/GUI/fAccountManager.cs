@@ -20,6 +20,7 @@ namespace CoffeeManager.GUI
         protected override void ShowSelected(System.Windows.Forms.DataGridViewRow row)
         {
             txtName.Text = row.Cells[0].Value.ToString();
+            txtPassword.Text = "";
             cmbRole.SelectedItem = row.Cells[1].Value.ToString();
         }
     }
