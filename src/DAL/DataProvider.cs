@@ -6,8 +6,8 @@ using System.Text.RegularExpressions;
 namespace CoffeeManager.DAL
 {
     /// <summary>
-    /// Runs one SQL statement against the database of Functions.CONNECTION_STRING. The values are
-    /// bound in order to the @names the query text holds.
+    /// Runs SQL, one statement or several, against the database of Functions.CONNECTION_STRING.
+    /// The values are bound in order to the @names the query text holds.
     /// </summary>
     public class DataProvider
     {
