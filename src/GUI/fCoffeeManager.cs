@@ -332,9 +332,10 @@ namespace CoffeeManager.GUI
                         }
                         else //Nếu không có cái món đó trong hóa đơn thì thêm mới.
                         {
-                            // A new food on an existing bill is inserted with count as entered,
-                            // even when it is zero or negative.
-                            if (BillInfoModel.Insert(idBill, idFood, count))
+                            // As on a new bill, a new line needs a count above 0.
+                            if (count <= 0)
+                                MessageBox.Show("Số món phải lớn hơn 0.", "Thông Báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            else if (BillInfoModel.Insert(idBill, idFood, count))
                             {
                                 ShowBill(idTable);
 

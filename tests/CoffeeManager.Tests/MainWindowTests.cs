@@ -125,6 +125,9 @@ namespace CoffeeManager.Tests
             int table = app.NewTable("Bàn cảnh báo");
             Assert.Equal(new[] { "Số món phải lớn hơn 0." }, app.AddFood(table, 1, 1, 0));
             Assert.Null(Bill("id", table));
+            app.AddFood(table, 1, 2, 1);
+            Assert.Equal(new[] { "Số món phải lớn hơn 0." }, app.AddFood(table, 1, 1, -1));
+            Assert.Equal(0, Count(table, 1));
 
             Assert.Equal(new[] { "Vui lòng chọn món cần thêm." }, app.Run(() =>
             {
