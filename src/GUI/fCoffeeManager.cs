@@ -347,11 +347,12 @@ namespace CoffeeManager.GUI
                 else
                     MessageBox.Show("Vui lòng chọn bàn cần thêm món.", "Thông Báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            catch
+            catch (NullReferenceException)
             {
                 MessageBox.Show("Vui lòng chọn món cần thêm.", "Thông Báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
             }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
         private void mnsDiscountManager_Click(object sender, EventArgs e)
         {
