@@ -790,6 +790,7 @@ namespace CoffeeManager.GUI
                 int horizontalCenter = CurrentX + (InvoiceWidth - image.Width) / 2;
                 iImageHight = image.Height;
                 g.DrawImage(image, horizontalCenter, CurrentY);
+                image.Dispose();
             }
 
             InvTitleHeight = (int)(InvTitleFont.GetHeight(g));
@@ -927,6 +928,7 @@ namespace CoffeeManager.GUI
                 int horizontalCenter = CurrentX + (InvoiceWidth - image.Width) / 2;
                 iImageHight = image.Height;
                 g.DrawImage(image, horizontalCenter, CurrentY);
+                image.Dispose();
             }
 
             InvTitleHeight = (int)(InvTitleFont.GetHeight(g));
