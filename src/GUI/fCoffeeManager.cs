@@ -39,7 +39,7 @@ namespace CoffeeManager.GUI
         PrintPreviewDialog prnPreview;
         PrintDocument prnDocument;
         int CurrentY, CurrentX, leftMargin, rightMargin, topMargin, bottomMargin, InvoiceWidth, InvoiceHeight, AmountPosition;
-        int InvTitleHeight, FontHD_Height, InvSubTitleHeight, InvoiceFontHeight, PAGE_WIDTH_BILLL = 400, PAGE_WIDTH_A4 = 850;
+        int InvTitleHeight, FontHD_Height, InvSubTitleHeight, InvoiceFontHeight, PAGE_WIDTH_BILL = 400, PAGE_WIDTH_A4 = 850;
         Font InvTitleFont = new Font("Times New Roman", 26, FontStyle.Bold);
         Font FontTenHD = new Font("Arial", 24, FontStyle.Bold);
         Font InvSubTitleFont = new Font("Segoe UI", 12, FontStyle.Italic);
@@ -613,7 +613,7 @@ namespace CoffeeManager.GUI
             /* Random paper bill height */
             int lineCount = 500 + (lstMenuBill.Count * 12);
             if (Functions.PAPER == "BILL")
-                prnDocument.DefaultPageSettings.PaperSize = new PaperSize("Custom Size", PAGE_WIDTH_BILLL, lineCount);
+                prnDocument.DefaultPageSettings.PaperSize = new PaperSize("Custom Size", PAGE_WIDTH_BILL, lineCount);
             else
                 prnDocument.DefaultPageSettings.PaperSize = new PaperSize("Custom Size", PAGE_WIDTH_A4, lineCount);
 
@@ -853,7 +853,7 @@ namespace CoffeeManager.GUI
             g.DrawString("THÀNH TIỀN", InvoiceFont2, BlackBrush, item_x, CurrentY); //Fourth Column
             AmountPosition = item_x + (int)(g.MeasureString("THÀNH TIỀN", InvoiceFont2).Width) + 4;
             CurrentY = CurrentY + InvoiceFontHeight + 8;
-            g.DrawLine(new Pen(Brushes.Black), 18, CurrentY, PAGE_WIDTH_BILLL - 18, CurrentY);
+            g.DrawLine(new Pen(Brushes.Black), 18, CurrentY, PAGE_WIDTH_BILL - 18, CurrentY);
 
             //Bill Item
             CurrentY = CurrentY + InvoiceFontHeight - 10;
@@ -882,7 +882,7 @@ namespace CoffeeManager.GUI
             }
             CurrentY = CurrentY + InvoiceFontHeight - 10;
 
-            g.DrawLine(new Pen(Brushes.Black), 18, CurrentY, PAGE_WIDTH_BILLL - 18, CurrentY);
+            g.DrawLine(new Pen(Brushes.Black), 18, CurrentY, PAGE_WIDTH_BILL - 18, CurrentY);
             CurrentY += 8;
             g.DrawString("Tổng tiền:", InvoiceFont, BlackBrush, third_space, CurrentY);
             // The receipt amounts have no "₫" sign, unlike the A4 layout.
