@@ -611,11 +611,11 @@ namespace CoffeeManager.GUI
 
             double totalPrice = 0;
             /* Random paper bill height */
-            int lineCount = 500 + (lstMenuBill.Count * 12);
+            int pageHeight = 500 + (lstMenuBill.Count * 12);
             if (Functions.PAPER == "BILL")
-                prnDocument.DefaultPageSettings.PaperSize = new PaperSize("Custom Size", PAGE_WIDTH_BILL, lineCount);
+                prnDocument.DefaultPageSettings.PaperSize = new PaperSize("Custom Size", PAGE_WIDTH_BILL, pageHeight);
             else
-                prnDocument.DefaultPageSettings.PaperSize = new PaperSize("Custom Size", PAGE_WIDTH_A4, lineCount);
+                prnDocument.DefaultPageSettings.PaperSize = new PaperSize("Custom Size", PAGE_WIDTH_A4, pageHeight);
 
             foreach (MenuBill item in lstMenuBill)
             {
