@@ -853,7 +853,7 @@ namespace CoffeeManager.GUI
             g.DrawString("THÀNH TIỀN", InvoiceFont2, BlackBrush, item_x, CurrentY); //Fourth Column
             AmountPosition = item_x + (int)(g.MeasureString("THÀNH TIỀN", InvoiceFont2).Width) + 4;
             CurrentY = CurrentY + InvoiceFontHeight + 8;
-            g.DrawLine(new Pen(Brushes.Black), 18, CurrentY, PAGE_WIDTH_BILL - 18, CurrentY);
+            g.DrawLine(new Pen(Brushes.Black), space, CurrentY, PAGE_WIDTH_BILL - space, CurrentY);
 
             //Bill Item
             CurrentY = CurrentY + InvoiceFontHeight - 10;
@@ -882,7 +882,7 @@ namespace CoffeeManager.GUI
             }
             CurrentY = CurrentY + InvoiceFontHeight - 10;
 
-            g.DrawLine(new Pen(Brushes.Black), 18, CurrentY, PAGE_WIDTH_BILL - 18, CurrentY);
+            g.DrawLine(new Pen(Brushes.Black), space, CurrentY, PAGE_WIDTH_BILL - space, CurrentY);
             CurrentY += 8;
             g.DrawString("Tổng tiền:", InvoiceFont, BlackBrush, third_space, CurrentY);
             // The receipt amounts have no "₫" sign, unlike the A4 layout.
