@@ -862,22 +862,22 @@ namespace CoffeeManager.GUI
             List<MenuBill> lstMenuBill = MenuModel.getListMenuByTable(idTable);
             foreach (MenuBill item in lstMenuBill)
             {
-                var foodName = item.FoodName;
+                var txt = item.FoodName;
 
                 // Names are cut to 40 characters. For example, a 45-character name keeps its first
                 // 40.
-                if (foodName.Length > 40)
+                if (txt.Length > 40)
                 {
-                    foodName = foodName.Remove(40, foodName.Length - 40);
+                    txt = txt.Remove(40, txt.Length - 40);
                 }
 
-                g.DrawString(foodName, InvoiceFont, BlackBrush, space, CurrentY); //First Column
-                foodName = item.Count.ToString();
-                g.DrawString(foodName, InvoiceFont, BlackBrush, second_space, CurrentY); //Secound Column
-                foodName = string.Format("{0:N0}", item.Price);
-                g.DrawString(foodName, InvoiceFont, BlackBrush, third_space, CurrentY); //Third Column
-                foodName = string.Format("{0:N0}", item.TotalPrice);
-                g.DrawString(foodName, InvoiceFont, BlackBrush, item_x, CurrentY); //Fourth Column
+                g.DrawString(txt, InvoiceFont, BlackBrush, space, CurrentY); //First Column
+                txt = item.Count.ToString();
+                g.DrawString(txt, InvoiceFont, BlackBrush, second_space, CurrentY); //Secound Column
+                txt = string.Format("{0:N0}", item.Price);
+                g.DrawString(txt, InvoiceFont, BlackBrush, third_space, CurrentY); //Third Column
+                txt = string.Format("{0:N0}", item.TotalPrice);
+                g.DrawString(txt, InvoiceFont, BlackBrush, item_x, CurrentY); //Fourth Column
                 CurrentY = CurrentY + InvoiceFontHeight + 2;
             }
             CurrentY = CurrentY + InvoiceFontHeight - 10;
@@ -997,20 +997,20 @@ namespace CoffeeManager.GUI
             List<MenuBill> lstMenuBill = MenuModel.getListMenuByTable(idTable);
             foreach (MenuBill item in lstMenuBill)
             {
-                var foodName = item.FoodName;
+                var txt = item.FoodName;
 
-                if (foodName.Length > 40)
+                if (txt.Length > 40)
                 {
-                    foodName = foodName.Remove(40, foodName.Length - 40);
+                    txt = txt.Remove(40, txt.Length - 40);
                 }
 
-                g.DrawString(foodName, InvoiceFont, BlackBrush, space, CurrentY); //First Column
-                foodName = item.Count.ToString();
-                g.DrawString(foodName, InvoiceFont, BlackBrush, second_space, CurrentY); //Secound Column
-                foodName = string.Format("{0:N0}₫", item.Price);
-                g.DrawString(foodName, InvoiceFont, BlackBrush, third_space, CurrentY); //Third Column
-                foodName = string.Format("{0:N0}₫", item.TotalPrice);
-                g.DrawString(foodName, InvoiceFont, BlackBrush, item_x, CurrentY); //Fourth Column
+                g.DrawString(txt, InvoiceFont, BlackBrush, space, CurrentY); //First Column
+                txt = item.Count.ToString();
+                g.DrawString(txt, InvoiceFont, BlackBrush, second_space, CurrentY); //Secound Column
+                txt = string.Format("{0:N0}₫", item.Price);
+                g.DrawString(txt, InvoiceFont, BlackBrush, third_space, CurrentY); //Third Column
+                txt = string.Format("{0:N0}₫", item.TotalPrice);
+                g.DrawString(txt, InvoiceFont, BlackBrush, item_x, CurrentY); //Fourth Column
                 CurrentY = CurrentY + InvoiceFontHeight + 2;
             }
             CurrentY = CurrentY + InvoiceFontHeight - 15;
