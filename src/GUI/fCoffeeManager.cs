@@ -442,7 +442,7 @@ namespace CoffeeManager.GUI
         {
             Table changeTable = TableModel.getTableById(int.Parse(cmbChangeTable.SelectedValue.ToString()));
 
-            if (MessageBox.Show("Bạn có muốn chuyển [" + lbTableName.Text + "] sang bàn [" + changeTable.Name.ToString() + "] không?", "CHUYỂN BÀN", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            if (MessageBox.Show("Bạn có muốn chuyển [" + lbTableName.Text + "] sang bàn [" + changeTable.Name + "] không?", "CHUYỂN BÀN", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 int idBill = BillModel.getBillIdByTableId(changeTable.ID);
                 // If the target table has no open bill, the current bill is simply reassigned to
@@ -576,13 +576,13 @@ namespace CoffeeManager.GUI
                 btn.FlatStyle = FlatStyle.Flat;
                 btn.FlatAppearance.BorderSize = 0;
                 btn.Cursor = Cursors.Hand;
-                btn.Text = item.Name.ToString() + "\n" + item.Status.ToString();
+                btn.Text = item.Name + "\n" + item.Status;
                 // The Table is kept in Tag; Btn_Click and the ReloadButton methods read it back
                 // from there.
                 btn.Tag = item;
                 /* Nếu trạng thái của bàn là trống thì đổi cái màu của button thành màu xanh nước biển
                  * ngược lại thì thành vàng. */
-                if (item.Status.ToString() == "Trống")
+                if (item.Status == "Trống")
                 {
                     btn.BackColor = Color.Aqua;
                 }
@@ -624,7 +624,7 @@ namespace CoffeeManager.GUI
                     /* Bỏ ký tự "₫" đi để win form ko bị lỗi font
                      * Vì đây là windows forms ko phải là WPF.
                      * Khi có dấu ₫ thì codemax sẽ bị lỗi ko hiện chữ mà chỉ có hiện [] */
-                    ListViewItem lsvItem = new ListViewItem(item.FoodName.ToString());
+                    ListViewItem lsvItem = new ListViewItem(item.FoodName);
                     lsvItem.SubItems.Add(item.Count.ToString());
                     lsvItem.SubItems.Add(string.Format("{0:N0}", item.Price));
                     lsvItem.SubItems.Add(string.Format("{0:N0}", item.TotalPrice));
@@ -684,7 +684,7 @@ namespace CoffeeManager.GUI
         {
             Table table = (sender as Button).Tag as Table; // Dùng toán tử as để lấy ra cái tag.Name hiển thị lên groupbox.
             idTable = table.ID;
-            lbTableName.Text = table.Name.ToString();
+            lbTableName.Text = table.Name;
             ShowBill(idTable);
             LoadChangeTable(idTable);
         }
@@ -700,7 +700,7 @@ namespace CoffeeManager.GUI
                 Table table = (item as Button).Tag as Table;
                 if (table.ID == idTable)
                 {
-                    (item as Button).Text = table.Name.ToString() + "\nCó người";
+                    (item as Button).Text = table.Name + "\nCó người";
                     (item as Button).BackColor = Color.Gold;
                     break;
                 }
@@ -717,7 +717,7 @@ namespace CoffeeManager.GUI
                 Table table = (item as Button).Tag as Table;
                 if (table.ID == idTable)
                 {
-                    (item as Button).Text = table.Name.ToString() + "\nTrống";
+                    (item as Button).Text = table.Name + "\nTrống";
                     (item as Button).BackColor = Color.Aqua;
                     break;
                 }
