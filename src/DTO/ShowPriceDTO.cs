@@ -17,10 +17,9 @@ namespace CoffeeManager.DTO
             this._id = int.Parse(row["id"].ToString());
             this._name = row["name"].ToString();
             this._nameCategory = row["cname"].ToString();
-            double temp = double.Parse(row["price"].ToString());
             // N0 rounds to whole units with culture group separators, e.g. 25000.5 shows as
             // "25,001" under en-US.
-            this._price = string.Format("{0:N0}", temp);
+            this._price = string.Format("{0:N0}", double.Parse(row["price"].ToString()));
         }
 
         public int Id { get => _id; set => _id = value; }

@@ -21,10 +21,8 @@ namespace CoffeeManager.DTO
             
             // Both amounts are formatted for display with no decimals and a ₫ suffix, e.g. 45000
             // becomes "45,000₫"; the numeric value is not kept.
-            double temp = double.Parse(row["totalPrice"].ToString());
-            this.TotalPrice = string.Format("{0:N0}₫", temp);
-            double temp2 = double.Parse(row["payPrice"].ToString());
-            this.PayPrice = string.Format("{0:N0}₫", temp2);
+            this.TotalPrice = string.Format("{0:N0}₫", double.Parse(row["totalPrice"].ToString()));
+            this.PayPrice = string.Format("{0:N0}₫", double.Parse(row["payPrice"].ToString()));
             this.Note = row["Note"].ToString();
             // Date keeps the checkout value's default ToString, so its format follows the current
             // culture.
